@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace milaTor.Widget
+{
+public enum WidgetName
+    {
+        TopBar,
+        ShopPanle,
+        SettingPanel,
+        DailyPanel,
+        LevelSelectPanel
+    }
+}
